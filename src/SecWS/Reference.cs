@@ -1,0 +1,124 @@
+namespace WebS.SecWS {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CDictEmail))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="PelbeRia")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CDictEmailEntity {
+        
+        private string assertIDField;
+        
+        private string mailFromNameField;
+        
+        private string sTMPUserNameField;
+        
+        private string sTMPPswdField;
+        
+        private string mailSTMPField;
+        
+        private bool isNewAddedField;
+        
+        private bool isDeletedField;
+        
+        private int addedOrderNoField;
+        
+        private string callerLanguageField;
+        
+        public string AssertID {
+            get {
+                return this.assertIDField;
+            }
+            set {
+                this.assertIDField = value;
+            }
+        }
+        
+        public string MailFromName {
+            get {
+                return this.mailFromNameField;
+            }
+            set {
+                this.mailFromNameField = value;
+            }
+        }
+        
+        public string STMPUserName {
+            get {
+                return this.sTMPUserNameField;
+            }
+            set {
+                this.sTMPUserNameField = value;
+            }
+        }
+        
+        public string STMPPswd {
+            get {
+                return this.sTMPPswdField;
+            }
+            set {
+                this.sTMPPswdField = value;
+            }
+        }
+        
+        public string MailSTMP {
+            get {
+                return this.mailSTMPField;
+            }
+            set {
+                this.mailSTMPField = value;
+            }
+        }
+        
+        public bool IsNewAdded {
+            get {
+                return this.isNewAddedField;
+            }
+            set {
+                this.isNewAddedField = value;
+            }
+        }
+        
+        public bool IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        public int AddedOrderNo {
+            get {
+                return this.addedOrderNoField;
+            }
+            set {
+                this.addedOrderNoField = value;
+            }
+        }
+        
+        public string CallerLanguage {
+            get {
+                return this.callerLanguageField;
+            }
+            set {
+                this.callerLanguageField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="PelbeRia")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CDictEmail : CDictEmailEntity {
+    }
+}
