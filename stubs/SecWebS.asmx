@@ -1,0 +1,162 @@
+<%-- Stand-in for the upstream security web service (namespace SecWeldeza), not that service. --%>
+<%@ WebService Language="C#" Class="SecWebS" %>
+// Keeps its records in memory, in the tables of one DataSet loaded once from SecWebS.xml beside it.
+using System;
+using System.Data;
+using System.Web.Hosting;
+using System.Web.Services;
+
+[WebService(Namespace = "SecWeldeza")]
+public class SecWebS : WebService
+{
+    static DataSet db;
+
+    static DataSet Db
+    {
+        get
+        {
+            lock (typeof(SecWebS))
+            {
+                if (db == null)
+                {
+                    DataSet ds = new DataSet();
+                    ds.ReadXml(HostingEnvironment.MapPath("~/SecWebS.xml"));
+                    db = ds;
+                }
+                return db;
+            }
+        }
+    }
+
+    static string Q(string value)
+    {
+        return "'" + (value ?? "").Replace("'", "''") + "'";
+    }
+
+    // "Column='value' AND ..." of name/value pairs; a name may end in its own operator (">=", "<=")
+    static string Filter(bool skipEmpty, string[] pairs)
+    {
+        string filter = "";
+        for (int i = 0; i < pairs.Length; i += 2)
+        {
+            if (skipEmpty && string.IsNullOrEmpty(pairs[i + 1])) continue;
+            string column = pairs[i].EndsWith("=") ? pairs[i] : pairs[i] + "=";
+            filter += (filter == "" ? "" : " AND ") + column + Q(pairs[i + 1]);
+        }
+        return filter;
+    }
+
+    // every pair must match
+    static string Is(params string[] pairs) { return Filter(false, pairs); }
+
+    // an empty value means any
+    static string Where(params string[] pairs) { return Filter(true, pairs); }
+
+    static DataRow[] Rows(string table, string filter)
+    {
+        DataTable t = Db.Tables[table];
+        return t == null ? new DataRow[0] : t.Select(filter);
+    }
+
+    static DataSet Get(string table, string filter, string sort = null)
+    {
+        DataSet ds = new DataSet();
+        lock (Db)
+        {
+            DataTable t = Db.Tables[table];
+            if (t == null) { ds.Tables.Add(table); return ds; }
+            DataTable result = t.Clone();
+            foreach (DataRow row in t.Select(filter, sort)) result.ImportRow(row);
+            ds.Tables.Add(result);
+        }
+        return ds;
+    }
+
+    static string Value(string table, string filter, string column)
+    {
+        lock (Db)
+        {
+            DataRow[] rows = Rows(table, filter);
+            return rows.Length == 0 ? "" : rows[0][column].ToString();
+        }
+    }
+
+    static bool Any(string table, string filter)
+    {
+        lock (Db) return Rows(table, filter).Length > 0;
+    }
+
+    static bool Add(string table, params string[] pairs)
+    {
+        lock (Db)
+        {
+            DataTable t = Db.Tables[table] ?? Db.Tables.Add(table);
+            for (int i = 0; i < pairs.Length; i += 2)
+                if (!t.Columns.Contains(pairs[i])) t.Columns.Add(pairs[i]);
+            DataRow row = t.NewRow();
+            for (int i = 0; i < pairs.Length; i += 2) row[pairs[i]] = pairs[i + 1];
+            t.Rows.Add(row);
+        }
+        return true;
+    }
+
+    static bool Set(string table, string filter, string column, string value)
+    {
+        lock (Db)
+        {
+            DataRow[] rows = Rows(table, filter);
+            if (rows.Length > 0 && !rows[0].Table.Columns.Contains(column)) rows[0].Table.Columns.Add(column);
+            foreach (DataRow row in rows) row[column] = value;
+            return rows.Length > 0;
+        }
+    }
+
+    static bool Del(string table, string filter)
+    {
+        lock (Db)
+        {
+            DataRow[] rows = Rows(table, filter);
+            foreach (DataRow row in rows) row.Table.Rows.Remove(row);
+            return rows.Length > 0;
+        }
+    }
+
+    // 用户与角色
+    [WebMethod]
+    public bool UserLoginCheck(string userCode, string password) { return Any("Users", Is("UserCode", userCode, "Password", password)); }
+
+    [WebMethod]
+    public bool UserExistsCheck(string userCode) { return Any("Users", Is("UserCode", userCode)); }
+
+    [WebMethod]
+    public bool UserPasswdChange(string strUserName, string strNewPassword) { return Set("Users", Is("UserCode", strUserName), "Password", strNewPassword); }
+
+    [WebMethod]
+    public int UserIDGet(string userCode)
+    {
+        int id;
+        int.TryParse(Value("Users", Is("UserCode", userCode), "UserID"), out id);
+        return id;
+    }
+
+    [WebMethod]
+    public DataSet PubRolesAllGet() { return Get("Roles", ""); }
+
+    [WebMethod]
+    public DataSet PubRolesByUserCodeGet(string UserCode) { return Get("UserRoles", Is("UserCode", UserCode)); }
+
+    [WebMethod]
+    public DataSet GetRoleByEmployeeID(string employeeID) { return Get("UserRoles", Is("UserID", employeeID)); }
+
+    [WebMethod]
+    public bool IsCenterAdminPower(string strUserCode) { return Any("UserRoles", Is("UserCode", strUserCode, "Power", "Center")); }
+
+    [WebMethod]
+    public bool IsAreaAdminPower(string strUserCode, string AssertGroupID) { return Any("UserRoles", Is("UserCode", strUserCode, "Power", "Area", "AssertGroupID", AssertGroupID)); }
+
+    [WebMethod]
+    public bool IsVideoAdminPower(string strUserCode) { return Any("UserRoles", Is("UserCode", strUserCode, "Power", "Video")); }
+
+    [WebMethod]
+    public bool IsGoogelMapAdminPower(string strUserCode) { return Any("UserRoles", Is("UserCode", strUserCode, "Power", "Map")); }
+}
