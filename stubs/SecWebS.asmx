@@ -81,6 +81,8 @@ public class SecWebS : WebService
         }
     }
 
+    static string Now() { return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); }
+
     static bool Any(string table, string filter)
     {
         lock (Db) return Rows(table, filter).Length > 0;
@@ -159,4 +161,79 @@ public class SecWebS : WebService
 
     [WebMethod]
     public bool IsGoogelMapAdminPower(string strUserCode) { return Any("UserRoles", Is("UserCode", strUserCode, "Power", "Map")); }
+
+    // 显控
+    [WebMethod]
+    public bool GGTaoPaiWrite(string carNo, string carOwner) { return Add("TaoPai", "CarNo", carNo, "CarOwner", carOwner); }
+
+    [WebMethod]
+    public bool GGTaoPaiDelByCarNo(string carNo) { return Del("TaoPai", Is("CarNo", carNo)); }
+
+    [WebMethod]
+    public DataSet AlarmTypeGet() { return Get("AlarmTypes", ""); }
+
+    [WebMethod]
+    public DataSet AlarmInfoByWhereGet(string AssertUpperAssertID, string txtSDate, string txtEDate, string AlarmCodeNote, string AlarmCode, string AlarmStatus)
+    {
+        return Get("Alarms", Where("UpperAssertID", AssertUpperAssertID, "AlarmTime>=", txtSDate, "AlarmTime<=", txtEDate, "AlarmCodeNote", AlarmCodeNote, "AlarmCode", AlarmCode, "AlarmStatus", AlarmStatus));
+    }
+
+    [WebMethod]
+    public DataSet AlarmInfoToCenterGet() { return Get("Alarms", Is("AlarmStatus", "0")); }
+
+    [WebMethod]
+    public bool AlarmStatusAndNoteSet(string AlarmId, string AlarmStatus, string AlarmNote)
+    {
+        return Set("Alarms", Is("AlarmID", AlarmId), "AlarmNote", AlarmNote) && Set("Alarms", Is("AlarmID", AlarmId), "AlarmStatus", AlarmStatus);
+    }
+
+    [WebMethod]
+    public DataSet CamAlarmGet() { return Get("Alarms", Is("AssertType", "Camera")); }
+
+    [WebMethod]
+    public string ConfigSystemNameGet() { return Value("Config", Is("Name", "SystemName"), "Value"); }
+
+    [WebMethod]
+    public string ConfigJumpDevSettingGet() { return Value("Config", Is("Name", "JumpDevSetting"), "Value"); }
+
+    [WebMethod]
+    public void ConfigJumpDevSettingSet(string Value) { Set("Config", Is("Name", "JumpDevSetting"), "Value", Value); }
+
+    [WebMethod]
+    public string CenterTakeIPGet() { return Value("Config", Is("Name", "CenterTakeIP"), "Value"); }
+
+    [WebMethod]
+    public string CustomerTakeIPGet() { return Value("Config", Is("Name", "CustomerTakeIP"), "Value"); }
+
+    [WebMethod]
+    public string WaitTimeGet() { return Value("Config", Is("Name", "WaitTime"), "Value"); }
+
+    [WebMethod]
+    public void ExceptionLogDBWrite(string strClass, string strType, string strException, string strCreateUser)
+    {
+        Add("ExceptionLogs", "Class", strClass, "Type", strType, "Exception", strException, "CreateUser", strCreateUser, "CreateTime", Now());
+    }
+
+    [WebMethod]
+    public void OperateLogWrite(string longType, string Operator, string OperateDesc, string Remark)
+    {
+        Add("OperateLogs", "LogType", longType, "Operator", Operator, "OperateDesc", OperateDesc, "Remark", Remark, "OperateTime", Now());
+    }
+
+    // 签名检查: the stand-in always refuses
+    [WebMethod]
+    public string CheckIsSecWibo() { return "false"; }
+
+    [WebMethod]
+    public void TVWallServerVideoTurn(string strTVWallID, string strCamID) { Add("TVWallCommands", "TVWallID", strTVWallID, "CamID", strCamID, "Command", "VideoTurn", "CommandTime", Now()); }
+
+    [WebMethod]
+    public void CamGoToTVWall(string strCamID) { Add("TVWallCommands", "TVWallID", "", "CamID", strCamID, "Command", "GoToTVWall", "CommandTime", Now()); }
+
+    [WebMethod]
+    public string TVWallServerVideoTurnURL(string strTVWallID, string strCamID)
+    {
+        string ip = Value("TVWallServers", Is("TVWallID", strTVWallID), "IP");
+        return ip == "" ? "" : "http://" + ip + ":" + Value("TVWallServers", Is("TVWallID", strTVWallID), "Port") + "/VideoTurn?CamID=" + Uri.EscapeDataString(strCamID);
+    }
 }
