@@ -83,6 +83,22 @@ public class SecWebS : WebService
 
     static string Now() { return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); }
 
+    // "Column IN (...)" of the values that another table's rows hold in one of their columns
+    static string In(string column, string table, string filter, string of)
+    {
+        string list = "''";
+        lock (Db) foreach (DataRow row in Rows(table, filter)) list += "," + Q(row[of].ToString());
+        return column + " IN (" + list + ")";
+    }
+
+    // the highest number a column holds, 0 for none
+    static int Max(string table, string column)
+    {
+        int max = 0;
+        lock (Db) foreach (DataRow row in Rows(table, "")) max = Math.Max(max, int.Parse(row[column].ToString()));
+        return max;
+    }
+
     static bool Any(string table, string filter)
     {
         lock (Db) return Rows(table, filter).Length > 0;
@@ -236,4 +252,130 @@ public class SecWebS : WebService
         string ip = Value("TVWallServers", Is("TVWallID", strTVWallID), "IP");
         return ip == "" ? "" : "http://" + ip + ":" + Value("TVWallServers", Is("TVWallID", strTVWallID), "Port") + "/VideoTurn?CamID=" + Uri.EscapeDataString(strCamID);
     }
+
+    // 资源管理
+    [WebMethod]
+    public bool AssertGroupWrite(CDataAssertGroup oDataAssertGroup)
+    {
+        CDataAssertGroup g = oDataAssertGroup;
+        if (g.IsNewAdded) return Add("AssertGroups", "AssertID", g.AssertID, "AssertName", g.AssertName, "UpperAssertID", g.UpperAssertID, "AssertGroupLevel", g.AssertGroupLevel.ToString());
+        string id = Is("AssertID", g.AssertID);
+        return Set("AssertGroups", id, "AssertName", g.AssertName) && Set("AssertGroups", id, "UpperAssertID", g.UpperAssertID) && Set("AssertGroups", id, "AssertGroupLevel", g.AssertGroupLevel.ToString());
+    }
+
+    [WebMethod]
+    public DataSet AssertGroupGet() { return Get("AssertGroups", ""); }
+
+    [WebMethod]
+    public DataSet AssertGroupListByUpperAssetIDGet(string UpperAssetID) { return Get("AssertGroups", Is("UpperAssertID", UpperAssetID)); }
+
+    [WebMethod]
+    public DataSet AssertGroupListByGroupLevelGet(int AssertGroupLevel) { return Get("AssertGroups", Is("AssertGroupLevel", AssertGroupLevel.ToString())); }
+
+    [WebMethod]
+    public DataSet AssertGroupListByAssetIDGet(string GroupAssetID) { return Get("AssertGroups", Is("AssertID", GroupAssetID)); }
+
+    [WebMethod]
+    public DataSet AssertGroupByAssertGroupNameGet(string AssertGroupName) { return Get("AssertGroups", Is("AssertName", AssertGroupName)); }
+
+    [WebMethod]
+    public DataSet AssertGroupLevelLowIDGet()
+    {
+        int low = int.MaxValue;
+        lock (Db) foreach (DataRow row in Rows("AssertGroups", "")) low = Math.Min(low, int.Parse(row["AssertGroupLevel"].ToString()));
+        return Get("AssertGroups", Is("AssertGroupLevel", low.ToString()));
+    }
+
+    [WebMethod]
+    public int AssertGroupLevelMaxIDGet() { return Max("AssertGroups", "AssertGroupLevel") + 1; }
+
+    [WebMethod]
+    public bool AssertGroupDel(string strAssertID) { return Del("AssertGroups", Is("AssertID", strAssertID)); }
+
+    [WebMethod]
+    public bool AssertGroupNameSet(string AssertID, string AssertName) { return Set("AssertGroups", Is("AssertID", AssertID), "AssertName", AssertName); }
+
+    [WebMethod]
+    public DataSet AssertTypeGet() { return Get("AssertTypes", ""); }
+
+    [WebMethod]
+    public DataSet AssertAllbyRoomIDGet(string strRoomID) { return Get("Asserts", Is("UpperAssertID", strRoomID)); }
+
+    [WebMethod]
+    public DataSet AssertInfoByGroupIDAndTypeID(string roomID, string typeID) { return Get("Asserts", Is("UpperAssertID", roomID, "AssertTypeID", typeID)); }
+
+    [WebMethod]
+    public DataSet AssertInfoByUpperAssetIDAndAssertTypeIDGet(string AssertGroupId, string TypeId) { return AssertInfoByGroupIDAndTypeID(AssertGroupId, TypeId); }
+
+    [WebMethod]
+    public DataSet AssertInfoByUpperAndClassGet(string psUpperAssertID, string strAssertClass) { return AssertInfoByGroupIDAndTypeID(psUpperAssertID, strAssertClass); }
+
+    [WebMethod]
+    public DataSet AssertInfoByAssertIDGet(string AssertID) { return Get("Asserts", Is("AssertID", AssertID)); }
+
+    [WebMethod]
+    public DataSet AssertInfoByAssertTypeIDGet(string AssertTypeID) { return Get("Asserts", Is("AssertTypeID", AssertTypeID)); }
+
+    [WebMethod]
+    public DataSet AssertAndUpperGroupInfoByNameGet(string AssertName, string UpperName)
+    {
+        return Get("Asserts", Is("AssertName", AssertName) + " AND " + In("UpperAssertID", "AssertGroups", Is("AssertName", UpperName), "AssertID"));
+    }
+
+    [WebMethod]
+    public bool AssertDel(string AssetID) { return Del("Asserts", Is("AssertID", AssetID)); }
+
+    [WebMethod]
+    public bool AssertXYSet(string AssetID, string XY) { return Set("Asserts", Is("AssertID", AssetID), "XY", XY); }
+
+    [WebMethod]
+    public bool AssertInfoNameSet(string AssertID, string AssertName) { return Set("Asserts", Is("AssertID", AssertID), "AssertName", AssertName); }
+
+    [WebMethod]
+    public void AssertMarkKeySet(string AssertID, string markKey) { Set("Asserts", Is("AssertID", AssertID), "MarkKey", markKey); }
+
+    [WebMethod]
+    public DataSet AssertInfoGetByNID(string AssertID, string portType)
+    {
+        return Get("Asserts", In("AssertID", "DevPorts", Is("NAssertID", AssertID, "PortType", portType), "TAssertID"));
+    }
+
+    [WebMethod]
+    public bool DevPortInfoWrite(string NAssertID, string TAssertID, string PortNum, string PortType) { return DevPortInfoReturnSeqNOWrite(NAssertID, TAssertID, PortNum, PortType) > 0; }
+
+    [WebMethod]
+    public int DevPortInfoReturnSeqNOWrite(string NAssertID, string TAssertID, string PortNum, string PortType)
+    {
+        lock (Db)
+        {
+            int seqNO = Max("DevPorts", "SeqNO") + 1;
+            Add("DevPorts", "SeqNO", seqNO.ToString(), "NAssertID", NAssertID, "TAssertID", TAssertID, "PortNum", PortNum, "PortType", PortType);
+            return seqNO;
+        }
+    }
+
+    [WebMethod]
+    public DataSet DevPortInfobyTIDGet(string TAssertID) { return Get("DevPorts", Is("TAssertID", TAssertID)); }
+
+    [WebMethod]
+    public DataSet DevPortInfobyNIDGet(string NAssertID) { return Get("DevPorts", Is("NAssertID", NAssertID)); }
+
+    [WebMethod]
+    public DataSet DevPortInfobyALLGet() { return Get("DevPorts", ""); }
+
+    [WebMethod]
+    public bool DevPortInfoDel(string strAssertID) { return Del("DevPorts", Is("NAssertID", strAssertID) + " OR " + Is("TAssertID", strAssertID)); }
+
+    [WebMethod]
+    public bool DevPortInfoBySeqNODel(int SeqNO) { return Del("DevPorts", Is("SeqNO", SeqNO.ToString())); }
+}
+
+[System.Xml.Serialization.XmlType(Namespace = "PelbeRia")]
+public class CDataAssertGroup
+{
+    public string AssertID;
+    public string AssertName;
+    public string UpperAssertID;
+    public int AssertGroupLevel;
+    public bool IsNewAdded;
 }
