@@ -3,6 +3,7 @@
 // Keeps its records in memory, in the tables of one DataSet loaded once from SecWebS.xml beside it.
 using System;
 using System.Data;
+using System.Net.NetworkInformation;
 using System.Web.Hosting;
 using System.Web.Services;
 
@@ -368,6 +369,54 @@ public class SecWebS : WebService
 
     [WebMethod]
     public bool DevPortInfoBySeqNODel(int SeqNO) { return Del("DevPorts", Is("SeqNO", SeqNO.ToString())); }
+
+    // 系统管理: servers by IP from the stand-in's table; the ping operations ping for real
+    [WebMethod]
+    public DataSet SystemServerAllGet() { return Get("Servers", ""); }
+
+    [WebMethod]
+    public DataSet SystemInfoByIP(string StrIP) { return Get("Servers", Is("IP", StrIP)); }
+
+    [WebMethod]
+    public string SystemHardDriveSpace(string IP, string uName, string uPass) { return Value("Servers", Is("IP", IP), "HardDriveSpace"); }
+
+    [WebMethod]
+    public string SystemCPUStatusByUse(string IP, string uName, string uPass) { return Value("Servers", Is("IP", IP), "CPU"); }
+
+    [WebMethod]
+    public string SystemMemoryStatusByUse(string IP, string uName, string uPass) { return Value("Servers", Is("IP", IP), "Memory"); }
+
+    [WebMethod]
+    public string SystemIISStatus(string IP) { return Value("Servers", Is("IP", IP), "IISStatus"); }
+
+    [WebMethod]
+    public string SystemWinServiceStatus(string strWinSName) { return Value("WinServices", Is("ServiceName", strWinSName), "Status"); }
+
+    [WebMethod]
+    public bool SystemIPConnectStatus(string StrIP) { return new Ping().Send(StrIP, 1000).Status == IPStatus.Success; }
+
+    [WebMethod]
+    public string SystemIPPingValue(string StrIP) { return new Ping().Send(StrIP, 1000).RoundtripTime.ToString(); }
+
+    // 交通违法信息
+    [WebMethod]
+    public DataSet GetOptionItem(string strTypeCode, string strItemCode) { return Get("OptionItems", Where("TypeCode", strTypeCode, "ItemCode", strItemCode)); }
+
+    // 视频控制
+    [WebMethod]
+    public bool ControlListWrite(string AssertID, string Action) { return Add("ControlList", "AssertID", AssertID, "Action", Action, "ControlTime", Now()); }
+
+    [WebMethod]
+    public bool ControlStatusSet(string userCode) { return Set("Users", Is("UserCode", userCode), "ControlStatus", "0"); }
+
+    [WebMethod]
+    public string ServerInfoByGroupID(string AssertGroupID) { return Value("AssertGroups", Is("AssertID", AssertGroupID), "MediaServerIP"); }
+
+    [WebMethod]
+    public string MediaUrlGetByIPAndPortNum(string AssertGroupID, string IP, int portNum) { return "rtsp://" + ServerInfoByGroupID(AssertGroupID) + "/" + IP + ":" + portNum; }
+
+    [WebMethod]
+    public DataSet SystemDVRAllGet(string AssertGroup) { return Get("Asserts", Is("UpperAssertID", AssertGroup, "AssertTypeID", "T2")); }
 }
 
 [System.Xml.Serialization.XmlType(Namespace = "PelbeRia")]
