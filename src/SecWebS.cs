@@ -1040,6 +1040,7 @@ namespace WebS
         [WebMethod(Description = "写入白名单")]
         public void WhiteCarWrite(string carNo, string driver, string belongTo, Boolean isShow)
         {
+            secWS.WhiteCarWrite(carNo, driver, belongTo, isShow);
         }
 
 

@@ -417,6 +417,137 @@ public class SecWebS : WebService
 
     [WebMethod]
     public DataSet SystemDVRAllGet(string AssertGroup) { return Get("Asserts", Is("UpperAssertID", AssertGroup, "AssertTypeID", "T2")); }
+
+    // 交通违法记录: records get a new serial number XH
+    static string IllegalWhere(string depart, string carNo, string begin, string end, string type, string status, string address)
+    {
+        return Where("CollectionDepart", depart, "CarNo", carNo, "IllegalTime>=", begin, "IllegalTime<=", end, "IllegalType", type, "Status", status, "IllegalAddress", address);
+    }
+
+    [WebMethod]
+    public void CIllegalInfoWrite(string strIllegalId, string strCarNo, string IllegalAddress, string CarType, string IllegalType, string IllegalContent, string CollectionDepart, string IllegalPic, DateTime IllegalTime, string AssertId, string CarSpeed)
+    {
+        lock (Db) Add("IllegalInfo", "XH", (Max("IllegalInfo", "XH") + 1).ToString(), "IllegalID", strIllegalId, "CarNo", strCarNo, "IllegalAddress", IllegalAddress, "CarType", CarType, "IllegalType", IllegalType,
+            "IllegalContent", IllegalContent, "CollectionDepart", CollectionDepart, "IllegalPic", IllegalPic, "IllegalTime", IllegalTime.ToString("yyyy-MM-dd HH:mm:ss"), "AssertID", AssertId, "CarSpeed", CarSpeed, "Status", "0");
+    }
+
+    [WebMethod]
+    public DataSet IllegalInfoByWhereGet(string strDepart, string strCarNo, string strBeginTime, string strEndTime, string strIllegalType, string strStatus, string strAddress)
+    {
+        return Get("IllegalInfo", IllegalWhere(strDepart, strCarNo, strBeginTime, strEndTime, strIllegalType, strStatus, strAddress));
+    }
+
+    [WebMethod]
+    public DataSet IllegalInfoGetByDepart(string strDepart, string strCarNo, string strBeginTime, string strEndTime, string strIllegalType, string strAddress)
+    {
+        return Get("IllegalInfo", IllegalWhere(strDepart, strCarNo, strBeginTime, strEndTime, strIllegalType, "", strAddress));
+    }
+
+    [WebMethod]
+    public DataSet IllegalInfoGetByDepartAndOrder(string strDepart, string strCarNo, string strBeginTime, string strEndTime, string strIllegalType, string strAddress, string order)
+    {
+        return Get("IllegalInfo", IllegalWhere(strDepart, strCarNo, strBeginTime, strEndTime, strIllegalType, "", strAddress), order);
+    }
+
+    [WebMethod]
+    public DataSet IllegalInfoByIllegalId(string IllegalId) { return Get("IllegalInfo", Is("IllegalID", IllegalId)); }
+
+    [WebMethod]
+    public DataSet IllegalInfoGetByCarNo(string strCarNo) { return Get("IllegalInfo", Is("CarNo", strCarNo)); }
+
+    [WebMethod]
+    public DataSet CVioIllegalInfoByIllegalId(string XH) { return Get("IllegalInfo", Is("XH", XH)); }
+
+    [WebMethod]
+    public DataSet GetIllegalIDByCarNo(string carNo) { return IllegalInfoGetByCarNo(carNo); }
+
+    [WebMethod]
+    public DataSet GetIllegalIDByIllegalID(string illegalId) { return IllegalInfoByIllegalId(illegalId); }
+
+    [WebMethod]
+    public string GetIllegalPicByIllegalId(string illegalId) { return Value("IllegalInfo", Is("IllegalID", illegalId), "IllegalPic"); }
+
+    [WebMethod]
+    public bool CIllegalInfoAllUpdate(string illegalId, string strCarNo, string carType, string illegalAddress, string illegalContent)
+    {
+        string id = Is("IllegalID", illegalId);
+        return Set("IllegalInfo", id, "CarNo", strCarNo) && Set("IllegalInfo", id, "CarType", carType) && Set("IllegalInfo", id, "IllegalAddress", illegalAddress) && Set("IllegalInfo", id, "IllegalContent", illegalContent);
+    }
+
+    [WebMethod]
+    public bool IllegalInfoDel(string strIllegalId) { return Del("IllegalInfo", Is("IllegalID", strIllegalId)); }
+
+    // checkpoint records of a DataSet XML document
+    [WebMethod]
+    public string writeSurveil(string xmldoc)
+    {
+        DataSet ds = new DataSet();
+        try { ds.ReadXml(new System.IO.StringReader(xmldoc)); }
+        catch (Exception e) { return e.Message; }
+        if (ds.Tables.Count == 0) return "0";
+        foreach (DataRow row in ds.Tables[0].Rows)
+        {
+            string[] pairs = new string[row.Table.Columns.Count * 2];
+            for (int i = 0; i < row.Table.Columns.Count; i++) { pairs[2 * i] = row.Table.Columns[i].ColumnName; pairs[2 * i + 1] = row[i].ToString(); }
+            Add("Bayonet", pairs);
+        }
+        return ds.Tables[0].Rows.Count.ToString();
+    }
+
+    [WebMethod]
+    public DataSet BayonetInfoByWhereGet(string strCarNo, string strBeginTime, string strEndTime, string IllegalType, string IllegalAddress)
+    {
+        return Get("Bayonet", Where("CarNo", strCarNo, "PassTime>=", strBeginTime, "PassTime<=", strEndTime, "IllegalType", IllegalType, "IllegalAddress", IllegalAddress));
+    }
+
+    [WebMethod]
+    public DataSet BayonetInfoByBayonetId(string BayonetId) { return Get("Bayonet", Is("BayonetID", BayonetId)); }
+
+    [WebMethod]
+    public DataSet CarInfoGetByCarNo(string strCarNo) { return Get("Cars", Is("CarNo", strCarNo)); }
+
+    [WebMethod]
+    public bool PoliceCarWrite(string carNo, string driver, string belongToUnit) { return Add("PoliceCars", "CarNo", carNo, "Driver", driver, "BelongToUnit", belongToUnit); }
+
+    [WebMethod]
+    public string PoliceCarExists(string carNo) { return Value("PoliceCars", Is("CarNo", carNo), "BelongToUnit"); }
+
+    [WebMethod]
+    public bool PoliceIllegalInfoWrite(string carNo, string illegalAddress, string carType, string illegalType, string illegalContent, string collectionDepart, string illegalPic, bool isOtherCity)
+    {
+        return Add("PoliceIllegalInfo", "CarNo", carNo, "IllegalAddress", illegalAddress, "CarType", carType, "IllegalType", illegalType, "IllegalContent", illegalContent,
+            "CollectionDepart", collectionDepart, "IllegalPic", illegalPic, "IsOtherCity", isOtherCity.ToString(), "IllegalTime", Now());
+    }
+
+    // 白名单
+    [WebMethod]
+    public void WhiteCarWrite(string carNo, string driver, string belongTo, bool isShow) { Add("WhiteCars", "CarNo", carNo, "Driver", driver, "BelongTo", belongTo, "IsShow", isShow.ToString()); }
+
+    // 临时套牌
+    [WebMethod]
+    public bool CTemporaryTPWrite(string strIllegalId, string strCarNo, string IllegalAddress, string CarType, string IllegalType, string IllegalContent, DateTime IllegalDate, string CollectionDepart, string IllegalPic, string Assertid, string CarSpeed)
+    {
+        return Add("TemporaryTP", "IllegalID", strIllegalId, "CarNo", strCarNo, "IllegalAddress", IllegalAddress, "CarType", CarType, "IllegalType", IllegalType, "IllegalContent", IllegalContent,
+            "IllegalTime", IllegalDate.ToString("yyyy-MM-dd HH:mm:ss"), "CollectionDepart", CollectionDepart, "IllegalPic", IllegalPic, "AssertID", Assertid, "CarSpeed", CarSpeed, "IsExit", "0");
+    }
+
+    [WebMethod]
+    public DataSet TemporaryTPInfoGetByDepartAndOrder(string strDepart, string strCarNo, string strBeginTime, string strEndTime, string strIllegalType, string strAddress, string order)
+    {
+        return Get("TemporaryTP", IllegalWhere(strDepart, strCarNo, strBeginTime, strEndTime, strIllegalType, "", strAddress), order);
+    }
+
+    [WebMethod]
+    public bool TemporaryTPInfoDel(string strIllegalId) { return Del("TemporaryTP", Is("IllegalID", strIllegalId)); }
+
+    [WebMethod]
+    public bool TemporaryTPExit(string strIllegalId) { return Set("TemporaryTP", Is("IllegalID", strIllegalId), "IsExit", "1"); }
+
+    [WebMethod]
+    public DataSet EventInfoGetByFilter(string strAssertGroupId, string strCamId, string strEventType, string strBeginTime, string strEndTime)
+    {
+        return Get("Events", Where("AssertGroupID", strAssertGroupId, "CamID", strCamId, "EventType", strEventType, "EventTime>=", strBeginTime, "EventTime<=", strEndTime));
+    }
 }
 
 [System.Xml.Serialization.XmlType(Namespace = "PelbeRia")]

@@ -1205,6 +1205,15 @@ namespace WebS.SecWS {
                         OperateDesc,
                         Remark});
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("SecWeldeza/WhiteCarWrite", RequestNamespace="SecWeldeza", ResponseNamespace="SecWeldeza", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void WhiteCarWrite(string carNo, string driver, string belongTo, bool isShow) {
+            this.Invoke("WhiteCarWrite", new object[] {
+                        carNo,
+                        driver,
+                        belongTo,
+                        isShow});
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
