@@ -984,8 +984,7 @@ namespace WebS
         /// <returns></returns>
         public DataTable CarInfoGetByCarNo(string strCarNo)
         {
-            DataSet ds = secWS.CarInfoGetByCarNo(strCarNo);
-            return ds.Tables[0];
+            return secWS.CarInfoGetByCarNo(strCarNo).Tables[0];
         }
 
         /// <summary>
