@@ -29,7 +29,7 @@ public class SecWebS : WebService
         }
     }
 
-    static string Q(string value)
+    static string Quote(string value)
     {
         return "'" + (value ?? "").Replace("'", "''") + "'";
     }
@@ -42,7 +42,7 @@ public class SecWebS : WebService
         {
             if (skipEmpty && string.IsNullOrEmpty(pairs[i + 1])) continue;
             string column = pairs[i].EndsWith("=") ? pairs[i] : pairs[i] + "=";
-            filter += (filter == "" ? "" : " AND ") + column + Q(pairs[i + 1]);
+            filter += (filter == "" ? "" : " AND ") + column + Quote(pairs[i + 1]);
         }
         return filter;
     }
@@ -88,7 +88,7 @@ public class SecWebS : WebService
     static string In(string column, string table, string filter, string of)
     {
         string list = "''";
-        lock (Db) foreach (DataRow row in Rows(table, filter)) list += "," + Q(row[of].ToString());
+        lock (Db) foreach (DataRow row in Rows(table, filter)) list += "," + Quote(row[of].ToString());
         return column + " IN (" + list + ")";
     }
 
